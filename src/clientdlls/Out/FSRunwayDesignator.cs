@@ -1,0 +1,10 @@
+namespace FSUIPC
+{
+	public enum FSRunwayDesignator
+	{
+		left = 1,
+		right,
+		centre,
+		water
+	}
+}
