@@ -44,7 +44,7 @@ namespace FSUIPC
                         number = Number.ToString();
                         break;
                 }
-                if (number.Length == 1)
+                if (Number < 10)
                     number = "0" + number;
             }
 
