@@ -2,7 +2,7 @@ using System;
 
 namespace FSUIPC
 {
-	[Serializable]
+    [Serializable]
     public struct FSRunway
     {
         public Byte Number;
